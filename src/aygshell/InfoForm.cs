@@ -145,7 +145,7 @@ namespace BSWeatherInfo
     {
       Cursor.Current = Cursors.WaitCursor;
       try {
-        String appdir = System.Reflection.Assembly.GetExecutingAssembly().GetName().CodeBase;
+        String appdir = System.Reflection.Assembly.GetExecutingAssembly().Location;
         appdir = System.IO.Path.GetDirectoryName(appdir);
         if (appdir[appdir.Length-1] != System.IO.Path.DirectorySeparatorChar) {
           appdir += System.IO.Path.DirectorySeparatorChar;

@@ -42,7 +42,7 @@ namespace BSWeatherInfo
         {
             XmlReader reader;
             try {
-                String imagesDir = System.Reflection.Assembly.GetExecutingAssembly().GetName().CodeBase;
+                String imagesDir = System.Reflection.Assembly.GetExecutingAssembly().Location;
                 imagesDir = System.IO.Path.GetDirectoryName(imagesDir);
                 if (imagesDir[imagesDir.Length - 1] != System.IO.Path.DirectorySeparatorChar) {
                     imagesDir += System.IO.Path.DirectorySeparatorChar;
