@@ -3,6 +3,7 @@ using System.IO;
 using System.Reflection;
 using System.Runtime.ExceptionServices;
 using System.Windows.Forms;
+using System.Xml;
 using Microsoft.Win32;
 using Xunit;
 
@@ -176,4 +177,22 @@ namespace BSWeatherInfo.Tests
     }
   }
 
+  public class RefreshTests
+  {
+    [Fact]
+    public void RefreshRunsTheUpdaterAndShowsItsForecast()
+    {
+      App.City(1);
+      XmlDocument forecast = new XmlDocument();
+      forecast.Load(Path.Combine(App.Dir, "forecast1.xml"));
+      using (InfoForm form = App.Open(0, 0)) {
+        Assert.Equal("", App.Text(form, "lblCity"));
+        Assert.Equal("Frissítve: ", App.Text(form, "lblUpdated"));
+        App.Click(form, "btnRefresh");
+        Assert.Equal(forecast.DocumentElement.GetAttribute("LocName"), App.Text(form, "lblCity"));
+        Assert.Equal(((XmlElement) forecast.SelectSingleNode("/Forecast/Day/night")).GetAttribute("CondText"), App.Text(form, "lblCondNight"));
+        Assert.NotEqual("Frissítve: ", App.Text(form, "lblUpdated"));
+      }
+    }
+  }
 }
