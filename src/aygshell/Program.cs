@@ -48,11 +48,6 @@ namespace BSWeatherInfo
                     imagesDir += System.IO.Path.DirectorySeparatorChar;
                 }
                 reader = XmlReader.Create(imagesDir + "BSWeather.xml");
-            } catch (FileNotFoundException) {
-                throw new EConfigNotFoundException();
-            } catch (XmlException) {
-                throw new EConfigException();
-            }
             reader.MoveToContent();
             reader.ReadStartElement();
             while (reader.IsStartElement()) {
@@ -72,6 +67,11 @@ namespace BSWeatherInfo
                     continue;
                 }
                 reader.ReadEndElement();
+            }
+            } catch (FileNotFoundException) {
+                throw new EConfigNotFoundException();
+            } catch (XmlException) {
+                throw new EConfigException();
             }
         }
 

@@ -195,4 +195,32 @@ namespace BSWeatherInfo.Tests
       }
     }
   }
+
+  public class ConfigErrorTests
+  {
+    [Fact]
+    public void MissingConfigIsNotFound()
+    {
+      WithConfig(null, () => Assert.Throws<EConfigNotFoundException>(() => App.LoadConf()));
+    }
+
+    [Fact]
+    public void MalformedConfigIsConfigError()
+    {
+      WithConfig("<BSWeather>\n  <City>", () => Assert.Throws<EConfigException>(() => App.LoadConf()));
+    }
+
+    static void WithConfig(string text, Action test)
+    {
+      string conf = Path.Combine(App.Dir, "BSWeather.xml");
+      File.Move(conf, conf + ".bak");
+      try {
+        if (text != null) File.WriteAllText(conf, text);
+        test();
+      } finally {
+        File.Delete(conf);
+        File.Move(conf + ".bak", conf);
+      }
+    }
+  }
 }
