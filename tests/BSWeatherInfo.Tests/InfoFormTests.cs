@@ -71,6 +71,7 @@ namespace BSWeatherInfo.Tests
     [Fact]
     public void LoadConfCountsCitiesAndTakesImagesFolder()
     {
+      App.City(1).CreateSubKey("1").SetValue("FullDate", "Péntek");
       App.City(2).CreateSubKey("5").SetValue("FullDate", "Kedd");
       Assert.Equal(2, App.LoadConf());
       Assert.Equal("weather" + Path.DirectorySeparatorChar, Program.imageDir);
@@ -78,9 +79,6 @@ namespace BSWeatherInfo.Tests
         Assert.Equal("Kedd", App.Text(form, "lblDate"));
       }
       using (InfoForm form = App.Open(2, 5)) { // out of range: city 1, day 1
-        App.City(1).CreateSubKey("1").SetValue("FullDate", "Péntek");
-        App.Key(form, Keys.Right);
-        App.Key(form, Keys.Left);
         Assert.Equal("Péntek", App.Text(form, "lblDate"));
       }
     }
