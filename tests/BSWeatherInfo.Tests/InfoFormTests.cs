@@ -25,9 +25,10 @@ namespace BSWeatherInfo.Tests
 
     public static int LoadConf()
     {
-      typeof(Program).GetField("cityCount", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, 0);
+      FieldInfo cityCount = typeof(Program).GetField("cityCount", BindingFlags.NonPublic | BindingFlags.Static);
+      cityCount.SetValue(null, 0);
       Call(typeof(Program), null, "LoadConf");
-      return (int) typeof(Program).GetField("cityCount", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+      return (int) cityCount.GetValue(null);
     }
 
     public static InfoForm Open(int cityIndex, int dayIndex)
@@ -37,8 +38,9 @@ namespace BSWeatherInfo.Tests
 
     public static RegistryKey City(int city)
     {
-      Registry.LocalMachine.DeleteSubKeyTree(Program.regKeyName + "\\City" + city, false);
-      return Registry.LocalMachine.CreateSubKey(Program.regKeyName + "\\City" + city);
+      string name = Program.regKeyName + "\\City" + city;
+      Registry.LocalMachine.DeleteSubKeyTree(name, false);
+      return Registry.LocalMachine.CreateSubKey(name);
     }
 
     public static void Key(Form form, Keys key)
