@@ -42,12 +42,12 @@ namespace BSWeatherInfo
         {
             XmlReader reader;
             try {
-                String imagesDir = System.Reflection.Assembly.GetExecutingAssembly().Location;
-                imagesDir = System.IO.Path.GetDirectoryName(imagesDir);
-                if (imagesDir[imagesDir.Length - 1] != System.IO.Path.DirectorySeparatorChar) {
-                    imagesDir += System.IO.Path.DirectorySeparatorChar;
+                String appdir = System.Reflection.Assembly.GetExecutingAssembly().Location;
+                appdir = System.IO.Path.GetDirectoryName(appdir);
+                if (appdir[appdir.Length - 1] != System.IO.Path.DirectorySeparatorChar) {
+                    appdir += System.IO.Path.DirectorySeparatorChar;
                 }
-                reader = XmlReader.Create(imagesDir + "BSWeather.xml");
+                reader = XmlReader.Create(appdir + "BSWeather.xml");
             reader.MoveToContent();
             reader.ReadStartElement();
             while (reader.IsStartElement()) {
