@@ -46,7 +46,7 @@ namespace BSWeatherInfo
       lblCond.Text = (string) skyRk.GetValue("CondText", "");
       String cond = (string)skyRk.GetValue("Cond", "_empty");
       pictCond.Image = new Bitmap(Program.imageDir + "weather" + cond + ".png");
-      lblWind.Text = strings.wind + ": " + (string) skyRk.GetValue("WindText", "");
+      lblWind.Text = strings.wind + ": " + skyRk.GetValue("WindText", "");
       String hmid = (string) skyRk.GetValue("Hmid", "");
       if (hmid != "") hmid += "%";
       lblHmid.Text = strings.hmid + ": " + hmid;
@@ -58,7 +58,7 @@ namespace BSWeatherInfo
       lblCondNight.Text = (string) skyRk.GetValue("CondText", "");
       cond = (string)skyRk.GetValue("Cond", "_empty");
       pictCondNight.Image = new Bitmap(Program.imageDir + "weather" + cond + ".png");
-      lblWindNight.Text = strings.wind + ": " + (string) skyRk.GetValue("WindText", "");
+      lblWindNight.Text = strings.wind + ": " + skyRk.GetValue("WindText", "");
       hmid = (string) skyRk.GetValue("Hmid", "");
       if (hmid != "") hmid += "%";
       lblHmidNight.Text = strings.hmid + ": " + hmid;
